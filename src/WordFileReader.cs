@@ -55,8 +55,8 @@ namespace Word
         public static void Select(string bookName)
         {
             WordFileReader wfr = new WordFileReader();
-            Configuration.CurrentBook = "生词本";
-            Configuration.Words = wfr.Read("wordlist\\" + Configuration.CurrentBook + ".txt");
+            Configuration.CurrentBook = bookName;
+            Configuration.Words = wfr.Read(Path.Combine("wordlist", Configuration.CurrentBook + ".txt"));
         }
     }
 }

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace Word
+{
+    static class Configuration
+    {
+        public static string CurrentBook;
+        public static List<WordInfo> Words;
+    }
+}
