@@ -28,6 +28,7 @@ namespace Word
             // Open fails instead of returning an empty result.
             SQLiteConnection con = new SQLiteConnection(string.Format("Data Source={0};New=False;Version=3;Password=DB_PASSWORD_PLACEHOLDER", "wd1.db"));
             con.Open();
+            using (con)
             using (var cmd = con.CreateCommand())
             {
                 cmd.CommandText = "SELECT * FROM word  where word=@word ";

@@ -1,3 +1,4 @@
+using System.Data.SQLite;
 using System.IO;
 using Xunit;
 
@@ -8,7 +9,9 @@ namespace Word.Tests
         [Fact]
         public void GetWordReadsTheMeaningFromTheEncryptedDictionary()
         {
+            long open = SQLiteConnection.OpenCount - SQLiteConnection.CloseCount;
             Assert.Equal("['9pl] n. 苹果", new DbWord().GetWord("apple").Meaning);
+            Assert.Equal(open, SQLiteConnection.OpenCount - SQLiteConnection.CloseCount);
         }
 
         [Fact]
