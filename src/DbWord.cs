@@ -34,15 +34,15 @@ namespace Word
                 cmd.CommandText = "SELECT * FROM word  where word=@word ";
                 // A null word is sent as an empty string, so it matches no stored word.
                 cmd.Parameters.AddWithValue("@word", word ?? string.Empty);
-                SQLiteDataReader readerr = cmd.ExecuteReader();
+                SQLiteDataReader reader = cmd.ExecuteReader();
                 // If several rows match, the last one wins; with no match, the returned WordInfo
                 // has null Word and Meaning.
-                while (readerr.Read())
+                while (reader.Read())
                 {
-                    wordInfo.Word = readerr.GetString(readerr.GetOrdinal("word"));
-                    wordInfo.Meaning = readerr.GetString(readerr.GetOrdinal("Meaning"));
+                    wordInfo.Word = reader.GetString(reader.GetOrdinal("word"));
+                    wordInfo.Meaning = reader.GetString(reader.GetOrdinal("Meaning"));
                 }
-                readerr.Close();
+                reader.Close();
             }
             return wordInfo;
         }
