@@ -23,8 +23,7 @@ namespace Word
             }
             words.Clear();
             
-            string curBook = path;
-            StreamReader sr = new StreamReader(curBook, Encoding.Default);
+            StreamReader sr = new StreamReader(path, Encoding.Default);
             string line;
             while ((line = sr.ReadLine()) != null) 
             {
