@@ -10,23 +10,23 @@ namespace Word
         /// Keys are single characters and no value is itself a key, so the order of replacement
         /// never turns one mark into another.
         /// </summary>
-        Dictionary<string, string> words = new Dictionary<string, string>();
+        Dictionary<string, string> marks = new Dictionary<string, string>();
         //construct that add string to dictionary
         public SoundMark()
         {
-            words.Add("0", "ɔ");
-            words.Add("1", "ɑ");
-            words.Add("2", "ə");
-            words.Add("3", "ʌ");
-            words.Add("4", "θ");
-            words.Add("5", "ð");
-            words.Add("6", "ʃ");
-            words.Add("7", "ʒ");
-            words.Add("8", "ŋ");
-            words.Add("9", "æ");
-            words.Add("/", "ε");
-            words.Add("'", "ˈ");
-            words.Add(",", "ˌ");
+            marks.Add("0", "ɔ");
+            marks.Add("1", "ɑ");
+            marks.Add("2", "ə");
+            marks.Add("3", "ʌ");
+            marks.Add("4", "θ");
+            marks.Add("5", "ð");
+            marks.Add("6", "ʃ");
+            marks.Add("7", "ʒ");
+            marks.Add("8", "ŋ");
+            marks.Add("9", "æ");
+            marks.Add("/", "ε");
+            marks.Add("'", "ˈ");
+            marks.Add(",", "ˌ");
         }
         /// <summary>
         /// replace based the mark
@@ -35,7 +35,7 @@ namespace Word
         {
             // A null source throws on the first Replace; an empty string comes back unchanged.
             string result = source;
-            foreach (KeyValuePair<string, string> item in words)
+            foreach (KeyValuePair<string, string> item in marks)
             {
                 result = result.Replace(item.Key, item.Value);
             }
